@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Goal_Script : MonoBehaviour
+{
+    public int id;
+    
+}
